@@ -1,0 +1,18 @@
+namespace Obsalin
+{
+    public class ElclasificadoComUser
+    {
+        public ElclasificadoComUserData data
+        {
+            get { return this.userData; }
+            set { this.userData = value; }
+        }
+
+        public ElclasificadoComUser()
+            : base()
+        {
+        }
+
+        private ElclasificadoComUserData userData;
+    }
+}
