@@ -1,0 +1,26 @@
+using Sunny.UI;
+
+namespace Obsalin
+{
+    /// <summary>
+    /// The translation: one caption a property, in plain English unless CT.xml beside the program
+    /// gives others.
+    /// </summary>
+    public class CT : BaseConfig<CT>
+    {
+        public string Options { get; set; } = "Options";
+        public string Filters { get; set; } = "Filters";
+        public string Login { get; set; } = "Login";
+        public string Username { get; set; } = "Username";
+        public string Password { get; set; } = "Password";
+        public string IsSaveOnlyHasPhone { get; set; } = "Save only leads with a phone";
+        public string Interval { get; set; } = "Interval";
+        public string GetList { get; set; } = "Get list";
+        public string NextPage { get; set; } = "Next page";
+        public string GetDetail { get; set; } = "Get detail";
+        public string Seconds { get; set; } = "seconds";
+        public string FilterBlockedUrls { get; set; } = "Blocked URLs";
+        public string ResetDefault { get; set; } = "Reset default";
+        public string PhoneInitial { get; set; } = "Phone initials to filter by";
+    }
+}
