@@ -30,14 +30,11 @@ namespace Sunny.UI
 
         public UIEditForm()
         {
-            Panel bottom = new Panel { Dock = DockStyle.Bottom, Height = 50 };
-            btnOK = new Button { Name = "btnOK", Text = "OK", DialogResult = DialogResult.OK, Size = new System.Drawing.Size(100, 30) };
-            btnCancel = new Button { Name = "btnCancel", Text = "Cancel", DialogResult = DialogResult.Cancel, Size = btnOK.Size };
-            btnOK.Location = new System.Drawing.Point(bottom.Width - 220, 10);
-            btnCancel.Location = new System.Drawing.Point(bottom.Width - 110, 10);
-            btnOK.Anchor = btnCancel.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            bottom.Controls.Add(btnOK);
+            FlowLayoutPanel bottom = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 50, FlowDirection = FlowDirection.RightToLeft, Padding = new Padding(5) };
+            btnOK = new Button { Name = "btnOK", Text = "OK", DialogResult = DialogResult.OK, TabIndex = 0, Size = new System.Drawing.Size(100, 30) };
+            btnCancel = new Button { Name = "btnCancel", Text = "Cancel", DialogResult = DialogResult.Cancel, TabIndex = 1, Size = btnOK.Size };
             bottom.Controls.Add(btnCancel);
+            bottom.Controls.Add(btnOK);
             Controls.Add(bottom);
             AcceptButton = btnOK;
             CancelButton = btnCancel;
