@@ -24,6 +24,6 @@ static class Program
         {
             Console.WriteLine($"{property.Name}: {property.GetValue(session.Cfg)}");
         }
-        Console.WriteLine($"LastUpdate: {session.LastUpdate:u}");
+        Console.WriteLine($"LastUpdate: {session.LastUpdate}");
     }
 }
