@@ -144,10 +144,12 @@ public class FrmElclasificadoComSettingTests
     }
 
     [Fact]
-    public void Ok_WithANonNumberInterval_PrintsTheStepAndKeepsTheOldValue()
+    public void Ok_WithANonNumberInterval_PrintsTheStepStaysOpenAndStoresNothing()
     {
         AppSession session = NewSession();
         session.Cfg.IntervalNextPageMin = 4;
+        DateTime stamp = session.LastUpdate;
+        DialogResult afterOk = DialogResult.OK;
         TextWriter console = Console.Out;
         StringWriter output = new StringWriter();
         Console.SetOut(output);
@@ -155,8 +157,12 @@ public class FrmElclasificadoComSettingTests
         {
             Open(session, f =>
             {
+                Get<TextBox>(f, "Username").Text = "maria";
+                Get<TextBox>(f, "IntervalListMin").Text = "3";
                 Get<TextBox>(f, "IntervalNextPageMin").Text = "soon";
                 Click(f, "btnOK");
+                afterOk = f.DialogResult;
+                Click(f, "btnCancel");
             }, out _);
         }
         finally
@@ -165,7 +171,11 @@ public class FrmElclasificadoComSettingTests
         }
 
         Assert.Contains("btnOK_Click() пошагово 3,", output.ToString());
+        Assert.Equal(DialogResult.None, afterOk);
+        Assert.Equal("", session.Cfg.Username);
+        Assert.Equal(1, session.Cfg.IntervalListMin);
         Assert.Equal(4, session.Cfg.IntervalNextPageMin);
+        Assert.Equal(stamp, session.LastUpdate);
     }
 
     [Fact]
