@@ -144,7 +144,7 @@ public class FrmElclasificadoComSettingTests
     }
 
     [Fact]
-    public void Ok_WithANonNumberInterval_PrintsTheStepStaysOpenAndStoresNothing()
+    public void Ok_WithANonNumberInterval_PrintsTheStepReportsNoOkAndStoresNothing()
     {
         AppSession session = NewSession();
         session.Cfg.IntervalNextPageMin = 4;
