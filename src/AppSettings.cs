@@ -75,12 +75,11 @@ namespace Obsalin
         }
 
         public AppSettings()
-            : base()
         {
             this.Username = "";
             this.Password = "";
-            this.PhoneFormat = global::Module1.SERT("", 379290648);
-            this.FilterPhoneInitial = global::Module1.SERT("ᳱ᳸ᳰ᳸᳷᳸᳴᳸\u1CFB", 519249091);
+            this.PhoneFormat = Module1.SERT("", 379290648);
+            this.FilterPhoneInitial = Module1.SERT("ᳱ᳸ᳰ᳸᳷᳸᳴᳸\u1CFB", 519249091);
             this.IsSaveOnlyHasPhone = false;
             this.IntervalListMin = 1;
             this.IntervalListMax = 5;
@@ -88,7 +87,7 @@ namespace Obsalin
             this.IntervalNextPageMax = 5;
             this.IntervalDetailMin = 1;
             this.IntervalDetailMax = 5;
-            this.FilterUrls = global::Module1.SERT("", 432274049);
+            this.FilterUrls = Module1.SERT("", 432274049);
         }
 
         private string phoneFormat;

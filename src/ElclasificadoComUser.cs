@@ -9,7 +9,6 @@ namespace Obsalin
         }
 
         public ElclasificadoComUser()
-            : base()
         {
         }
 
