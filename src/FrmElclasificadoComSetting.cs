@@ -206,9 +206,9 @@ namespace Obsalin
 
                     if (String.IsNullOrEmpty(this.FilterPhoneInitial.Text) == false)
                     {
-                        string[] mass = this.FilterPhoneInitial.Text.Split("\uEAF8", StringSplitOptions.None);
+                        string[] initials = this.FilterPhoneInitial.Text.Split("\uEAF8", StringSplitOptions.None);
                         List<string> phones = new List<string>();
-                        foreach (string s in mass)
+                        foreach (string s in initials)
                         {
                             phones.Add($"{right}{s}⇟⇟");
                         }
